@@ -18,6 +18,14 @@ namespace Talrovio_drop
         /// </summary>
         public override void OnSetup(IStageContext<Empty> ctx) { }
 
+        public override IEnumerator OnRuntime(IStageContext<IEnumerator> ctx)
+        {
+            var pipeline = new AssetPipeline<IEnumerator>();
+            AddItemData(pipeline);
+            AddLateItemData(pipeline);
+            return pipeline.GetEnumerator();
+        }
+
         internal void AddItemData(AssetPipeline<IEnumerator> pipeline)
         {
             // Registers the packaged "any_cabinet" bundle with the "h3vr.otherloader" loader as
